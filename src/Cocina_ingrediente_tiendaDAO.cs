@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SQLite4Unity3d;
 
 namespace DAO 
 {

@@ -28,7 +28,6 @@
 
 */
 using UnityEngine;
-using UnityEngine.Purchasing;
 using System;
 using System.Linq;
 using System.Collections.Generic;

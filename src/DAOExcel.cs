@@ -336,7 +336,7 @@ namespace DAO
 		/**
 		 * Carga la base de datos a traves de un DAOList
 		 */
-		static void load ( CDAOList tablas ){
+		internal static void load ( CDAOList tablas ){
 		    	    		// Fills each DAO from the matching list in the parsed table set,
 		    	    		// creating the DAO only if createEmpty has not already done so. The
 		    	    		// blocked flag is cleared around every table so one table's state

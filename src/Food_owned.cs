@@ -6,7 +6,6 @@ namespace DAO
     using System.Linq;
     using System.Collections.Concurrent;
     using DAO;
-    using UtilsDAO;
 
     
 

@@ -2,9 +2,6 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Community.CsTools;
-using Community.CsTools.Extensions;
-using Community.CsTools.Bases;
 
 namespace DAO
 {

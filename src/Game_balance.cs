@@ -1,8 +1,6 @@
 using UnityEngine;
 using System;
 using System.Text;
-using Community.CsTools;
-using Community.CsTools.Extensions;
 
 namespace DAO
 {	

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Gpm.Ui;
-using MyDataExtension;
-using defaultnamespace;
 using System.Linq;
 
 using DAO;
-using DAOExcel;
 
-using System.Data.SQLite;
-using Community.CsharpSqlite.SQLiteClient;
 
 namespace DAO{
 	/// <summary>

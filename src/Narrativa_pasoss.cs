@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using MyDataExtension;
-using defaultnamespace;
 
 namespace DAO{
 	/// <summary>

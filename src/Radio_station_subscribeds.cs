@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DAOExcel;
 
 //Tabla que guarda relación entre radio, emisora y canal
 namespace DAO

@@ -1,5 +1,4 @@
 using System.Collections.Generic; using System; using System.Linq;
-using DAOExcel;
 namespace DAO
 {
 	/// <summary>

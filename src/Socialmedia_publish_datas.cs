@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DAOExcel;
 namespace DAO{
 	/// <summary>
 	/// A list that refills itself from the shared DAOExcel table. Each call clears its current

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using System;
-using DAOExcel;
 namespace DAO{
 	/// <summary>
 	/// One story row, persisted through DAOExcel.Story.

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using System;
-using DAOExcel;
 namespace DAO{
 	/// <summary>
 	/// A read-only story template. Properties only have getters, so values come from the copy

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 
 //Acceso a la base de datos
 using DAO;
@@ -403,4 +404,153 @@ public class Talent_trees : List<Talent_tree>{
 	}
 }
 
+}
+
+namespace DAO
+{
+	/// <summary>
+	/// Tabla estática talent_tree: los talentos del árbol, de solo lectura.
+	/// </summary>
+	public class Talent_tree : DAOData
+	{
+		/// <summary>
+		/// Read-only record: fields change only through parseData and autoincrement.
+		/// </summary>
+		long _Id;// PK, 
+		public long Id{ get{ return _Id;}}
+		long _Type;// 
+		public long Type{ get{ return _Type;}}
+		string _Literal;// 
+		public string Literal{ get{ return _Literal;}}
+		long _Num_ranks;// 
+		public long Num_ranks{ get{ return _Num_ranks;}}
+		string _Req_talents;// 
+		public string Req_talents{ get{ return _Req_talents;}}
+		long _Id_talenttree;// 
+		public long Id_talenttree{ get{ return _Id_talenttree;}}
+		long _Req_level;// 
+		public long Req_level{ get{ return _Req_level;}}
+		long _Rank_initial;// 
+		public long Rank_initial{ get{ return _Rank_initial;}}
+		/// <summary>
+		/// Leaves Id at 0, which autoincrement treats as unassigned.
+		/// </summary>
+		public Talent_tree ()
+		{
+		}
+
+		/// <summary>
+		/// Elimina de la tabla
+		/// </summary>
+		public void Delete(){
+				DAOExcel.Talent_tree.Delete(this);
+		}
+		/// <summary>
+		/// Sobreescribe los datos en el objeto
+		/// </summary>
+		/// <param name="tsv">Tabulado de datos</param>
+		public override void parseData (string tsv, int[] traductor)
+		{
+				string[] tabulado;
+				// traductor[t] holds the column index of field t, or -1 when the header lacks it.
+				tabulado = tsv.Split('\t');
+				int t = 0;
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Id = parselong(tabulado[traductor[t]]);}t++;//Id
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Type = parselong(tabulado[traductor[t]]);}t++;//Type
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Literal = parsestring(tabulado[traductor[t]]);}t++;//Literal
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Num_ranks = parselong(tabulado[traductor[t]]);}t++;//Num_ranks
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Req_talents = parsestring(tabulado[traductor[t]]);}t++;//Req_talents
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Id_talenttree = parselong(tabulado[traductor[t]]);}t++;//Id_talenttree
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Req_level = parselong(tabulado[traductor[t]]);}t++;//Req_level
+				if(traductor[t]>=0 && tabulado.Length>traductor[t]){ _Rank_initial = parselong(tabulado[traductor[t]]);}t++;//Rank_initial
+		}
+
+		/// <summary>
+		/// Asigna el siguiente id si no tiene y devuelve el proximo id libre
+		/// </summary>
+		public long autoincrement(long au){
+				if (_Id == 0){
+					_Id = au++;
+				}
+				if (_Id>=au){
+					au = _Id+1;
+				}
+				return au;
+		}
+
+		/// <summary>
+		/// Sobreescribe el diccionario de traducción del tabulado
+		/// </summary>
+		/// <param name="campos">Nombres de columnas tabulados</param>
+		public override void fillTraductor (string campos, int[] traductor)
+		{
+				string[] tabulado;
+				tabulado = campos.Split('\t');
+				List<string> columns = new List<string>(tabulado);
+				for (int i=0; i<traductor.Length; i++){
+						traductor[i] = -1;
+				}
+				int t = 0;
+				traductor[t] = columns.IndexOf("Id");t++;
+				traductor[t] = columns.IndexOf("Type");t++;
+				traductor[t] = columns.IndexOf("Literal");t++;
+				traductor[t] = columns.IndexOf("Num_ranks");t++;
+				traductor[t] = columns.IndexOf("Req_talents");t++;
+				traductor[t] = columns.IndexOf("Id_talenttree");t++;
+				traductor[t] = columns.IndexOf("Req_level");t++;
+				traductor[t] = columns.IndexOf("Rank_initial");t++;
+		}
+
+		/// <summary>
+		/// Concatena la informacion en un tabulado
+		/// </summary>
+		/// <returns>tabulado con la informacion</returns>
+		public override string formatData()
+		{
+				StringBuilder sb = new StringBuilder();
+				sb.Append(_Id);
+				sb.Append('\t');
+				sb.Append(_Type);
+				sb.Append('\t');
+				sb.Append(_Literal);
+				sb.Append('\t');
+				sb.Append(_Num_ranks);
+				sb.Append('\t');
+				sb.Append(_Req_talents);
+				sb.Append('\t');
+				sb.Append(_Id_talenttree);
+				sb.Append('\t');
+				sb.Append(_Req_level);
+				sb.Append('\t');
+				sb.Append(_Rank_initial);
+				sb.Append('\t');
+				return sb.ToString();
+		}
+
+		/// <summary>
+		/// Devuelve una cadena con los nombres de las columnas separados por tab
+		/// </summary>
+		/// <returns>nombres de campos</returns>
+		public override string getColumnNames()
+		{
+				StringBuilder sb = new StringBuilder();
+				sb.Append("Id");
+				sb.Append('\t');
+				sb.Append("Type");
+				sb.Append('\t');
+				sb.Append("Literal");
+				sb.Append('\t');
+				sb.Append("Num_ranks");
+				sb.Append('\t');
+				sb.Append("Req_talents");
+				sb.Append('\t');
+				sb.Append("Id_talenttree");
+				sb.Append('\t');
+				sb.Append("Req_level");
+				sb.Append('\t');
+				sb.Append("Rank_initial");
+				sb.Append('\t');
+				return sb.ToString();
+		}
+	}
 }

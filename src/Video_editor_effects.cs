@@ -1,5 +1,4 @@
 using DAO;
-using PO.excel;
 using System;
 using System.Collections.Generic;
 using System.Linq;

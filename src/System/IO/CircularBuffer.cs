@@ -41,7 +41,7 @@ namespace System.IO {
         /// <summary>
         /// Storing the data in the array.
         /// If the array is full, we overwrite
-        /// the latest Put() value
+        /// the oldest Put() value
         /// </summary>
         public void Put(T item) {
             buffer[tail] = item;
@@ -50,9 +50,9 @@ namespace System.IO {
                 tail = 0;
             }
 
-            // When tail wraps onto head, head moves one slot forward so the slot about to be
-            // reused is no longer read as the start.
-            if (tail == head) {
+            // A full ring has just overwritten its oldest item, so head moves on to the next
+            // oldest one.
+            if (size == capacity) {
                 head++;
                 if (head == capacity) {
                     head = 0;
@@ -74,9 +74,9 @@ namespace System.IO {
             int count = 0;
             int position = 0;
 
-            // head > tail means the live region wraps past the array end, so it is copied in two
-            // runs: head to end, then start up to tail.
-            if (head > tail) {
+            // head > tail, or head == tail in a full ring, means the live region wraps past the
+            // array end, so it is copied in two runs: head to end, then start up to tail.
+            if (size > 0 && head >= tail) {
                 position = head;
                 // From head to the end of the array
                 while (position < capacity) {
