@@ -336,7 +336,7 @@ namespace DAO
 		/**
 		 * Carga la base de datos a traves de un DAOList
 		 */
-		internal static void load ( CDAOList tablas ){
+		static void load ( CDAOList tablas ){
 		    	    		// Fills each DAO from the matching list in the parsed table set,
 		    	    		// creating the DAO only if createEmpty has not already done so. The
 		    	    		// blocked flag is cleared around every table so one table's state
@@ -3344,7 +3344,7 @@ namespace DAO
 		/// <summary>
 		/// Parses a save-game string and loads its tables into the existing DAOs.
 		/// </summary>
-		static void loadDinData(string data){
+		internal static void loadDinData(string data){
 			CDAOList tablas = getDAOFromData(data);
 			load(tablas);
 		}		

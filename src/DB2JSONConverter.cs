@@ -75,9 +75,7 @@ namespace DAO
 					}
 				}
 			}
-			DAOExcel.CDAOList tablas = new DAOExcel.CDAOList();
-			tablas.parse(sb.ToString());
-			DAOExcel.load(tablas);
+			DAOExcel.loadDinData(sb.ToString());
 		}
 	}
 }
