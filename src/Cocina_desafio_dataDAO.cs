@@ -92,8 +92,8 @@ public List<long> GetIdsList(System.Predicate<Cocina_desafio_data> pred){
       else
         if(comp != null)resultados.Sort(comp);
 
-      // Only limits above 1 trim the result. A limit of 0 or below returns every match.
-      if(limit > 1 && limit < resultados.Count)
+      // Only limits of 1 or more trim the result. A limit of 0 or below returns every match.
+      if(limit > 0 && limit < resultados.Count)
         resultados.RemoveRange(limit,resultados.Count-limit);
       return resultados;
     }
