@@ -148,10 +148,9 @@ namespace DAO
 			{
 				list.Sort(comp);
 			}
-			// A limit of 1 only trims on the predicate path. With a null predicate, or with sort
-			// or shuffle, a limit of 1 returns every row. A limit of 0 or below never trims. For
+			// Any positive limit trims, on every path. A limit of 0 or below never trims. For
 			// example, limit 3 on 10 rows removes 7, leaving 3.
-			if (limit > 1 && limit < list.Count)
+			if (limit > 0 && limit < list.Count)
 			{
 				list.RemoveRange(limit, list.Count - limit);
 			}
