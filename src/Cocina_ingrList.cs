@@ -512,10 +512,9 @@ namespace DAO
 			{
 				list.Sort(comp);
 			}
-			// Trimming applies only for limits above 1. A limit of 1 on the predicate-less, sorted
-			// or shuffled path returns every row. For example, limit 5 on 12 rows keeps the first
-			// 5.
-			if (limit > 1 && limit < list.Count)
+			// Trimming applies for limits of 1 or more. For example, limit 5 on 12 rows keeps the
+			// first 5.
+			if (limit >= 1 && limit < list.Count)
 			{
 				list.RemoveRange(limit, list.Count - limit);
 			}
