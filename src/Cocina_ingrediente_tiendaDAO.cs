@@ -110,7 +110,7 @@ namespace DAO
 			
 		/// <summary>
 		/// limit of 1 with no sort or shuffle takes the first match and stops early; limit of 0, -1
-		/// or any value not above 1 otherwise keeps all rows.
+		/// or any value below 1 keeps all rows.
 		/// </summary>
 		public List<Cocina_ingrediente_tienda> FillData(Predicate<Cocina_ingrediente_tienda> pred, Comparison<Cocina_ingrediente_tienda> comp=null,int limit=-1,bool isShuffle = false)
 		{
@@ -137,7 +137,7 @@ namespace DAO
 
 			// Trims after ordering, so a limit of 3 over 10 sorted rows keeps the first 3 of that
 			// order.
-			if (limit > 1 && limit < resultado.Count)
+			if (limit > 0 && limit < resultado.Count)
 				resultado.RemoveRange (limit, resultado.Count - limit);
 
 			return resultado;
