@@ -128,7 +128,7 @@ namespace DAO
 				resultado.Sort (comp);
 			}
 
-			if (limit > 1 && limit < resultado.Count)
+			if (limit > 0 && limit < resultado.Count)
 				resultado.RemoveRange (limit, resultado.Count - limit);
 
 			return resultado;
