@@ -143,10 +143,10 @@ namespace DAO
                 Extensions.Shuffle<Cocina_utensilio_data>(cocina_utensilio_dataList);
             else if (comp != null)
                 cocina_utensilio_dataList.Sort(comp);
-            // Only limits of 2 or more are applied here, and limit 1 only truncates on the Find
-            // path. Example: limit 3 on 10 matches removes 7 rows and keeps 3. Limit 1 combined
-            // with comp or shuffle returns every match.
-            if (limit > 1 && limit < cocina_utensilio_dataList.Count)
+            // Any positive limit is applied here after sorting or shuffling. Example: limit 3 on
+            // 10 matches removes 7 rows and keeps 3. Limit 1 combined with comp or shuffle keeps
+            // the first row after ordering.
+            if (limit > 0 && limit < cocina_utensilio_dataList.Count)
                 cocina_utensilio_dataList.RemoveRange(limit, cocina_utensilio_dataList.Count - limit);
             return cocina_utensilio_dataList;
         }
