@@ -224,10 +224,9 @@ namespace DAO{
 				} else {
 					lista = listaDatos.FindAll (pred);
 				}
-				// Each row deletes itself through its own Delete, which goes to the shared
-				// DAOExcel table rather than necessarily this instance.
+				// Each row is removed from this instance's own table.
 				foreach (Narrativa_pasos o in lista) {
-					o.Delete ();
+					Delete (o);
 				}
 		}
 				/// <summary>
