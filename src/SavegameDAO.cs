@@ -111,8 +111,7 @@ namespace DAO
 
 		/// <summary>
 		/// Filters, then shuffles or sorts, then truncates. Shuffle wins over comp when both are
-		/// given. A limit of 1 or less never truncates, so limit 0 returns everything; limit 1 is
-		/// only honoured on the Find shortcut below.
+		/// given. A limit below 1 never truncates, so limit 0 returns everything.
 		/// </summary>
 		public List<Savegame> FillData(Predicate<Savegame> pred, Comparison<Savegame> comp = null, int limit = -1, bool isShuffle = false){
 			List<Savegame> lData = new List<Savegame> ();
@@ -140,7 +139,7 @@ namespace DAO
 			}
 			// Example: 10 matches with limit 3 keeps items 0 to 2 after ordering; limit 20 leaves
 			// all 10.
-			if (limit > 1 && limit < lData.Count) {
+			if (limit >= 1 && limit < lData.Count) {
 				lData.RemoveRange (limit, lData.Count - limit);
 			}
 			return lData; 
