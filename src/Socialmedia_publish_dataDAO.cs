@@ -98,15 +98,15 @@ namespace DAO{
 		}
 		/// <summary>
 		/// A null predicate copies the whole table. Shuffle takes precedence and comp is ignored
-		/// when isShuffle is true. limit counts only above 1: with 0 or -1 nothing is cut.
+		/// when isShuffle is true. limit counts only above 0: with 0 or -1 nothing is cut.
 		/// </summary>
 		public List<Socialmedia_publish_data> FillData(Predicate<Socialmedia_publish_data> pred,Comparison<Socialmedia_publish_data> comp=null,int limit=-1,bool isShuffle=false){
 			List<Socialmedia_publish_data> ls=new List<Socialmedia_publish_data>();
 			if( pred != null) {
 				fill ();
 				// With limit 1, no sort and no shuffle, Find stops at the first match instead of
-				// collecting all of them. For other combinations, limit 1 does not cut the list,
-				// because the trim below needs limit > 1.
+				// collecting all of them. For other combinations, the trim below cuts the list to
+				// limit items.
 				if (limit == 1 && isShuffle == false && comp == null) {
 					Socialmedia_publish_data temp = listaDatos.Find (pred);
 					if (temp != null) {
@@ -125,7 +125,7 @@ namespace DAO{
 			}
 			// Example: 10 matches with limit 3 removes the 7 items from index 3 onward, leaving
 			// the first 3.
-			if (limit > 1 && limit < ls.Count) {
+			if (limit > 0 && limit < ls.Count) {
 				ls.RemoveRange (limit, ls.Count - limit);
 			}
 			return ls;
