@@ -145,10 +145,10 @@ namespace DAO{
         result.Sort( comp );
       }
 
-      // Trims only when limit exceeds 1. Limit 1 with a sort or a shuffle keeps every match, and 0
+      // Trims whenever limit is positive, and 0
       // or negative values mean no limit. For example, 10 matches with limit 3 leaves items 0 to
       // 2.
-      if (limit > 1 && limit < result.Count ) {
+      if (limit > 0 && limit < result.Count ) {
         result.RemoveRange(limit, result.Count-limit);
       }
 
