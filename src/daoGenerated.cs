@@ -301,9 +301,9 @@ namespace DAO
 			{
 				milista.Sort(comp);
 			}
-			// Only limits above 1 trim. limit=1 with a sort or shuffle is not trimmed, so it
-			// returns the whole list.
-			if (limit>1 && limit < milista.Count)
+			// Any limit above 0 trims, so limit=1 with a sort or shuffle returns a single
+			// element.
+			if (limit>0 && limit < milista.Count)
 			{
 				milista.RemoveRange(limit, milista.Count-limit);
 			}
@@ -583,7 +583,7 @@ namespace DAO
 			{
 				milista.Sort(comp);
 			}
-			if (limit>1 && limit < milista.Count)
+			if (limit>0 && limit < milista.Count)
 			{
 				milista.RemoveRange(limit, milista.Count-limit);
 			}
