@@ -100,8 +100,7 @@ namespace DAO
 
 
         /// <summary>
-        /// Shuffle overrides comp. A limit of 1 truncates only on the Find path, and limits of 2 or
-        /// more are applied after sorting.
+        /// Shuffle overrides comp. Limits of 1 or more are applied after sorting.
         /// </summary>
         public List<Cocina_utensilio_gastronomia_adecuacion> FillData(System.Predicate<Cocina_utensilio_gastronomia_adecuacion> pred, Comparison<Cocina_utensilio_gastronomia_adecuacion> comp = null, int limit = -1, bool isShuffle = false)
         {
@@ -132,7 +131,7 @@ namespace DAO
             }
             // Example: limit 2 with 5 rows keeps the first 2 after sorting. A limit of 0 or below
             // returns every row.
-            if (limit > 1 && limit < datosTmp.Count)
+            if (limit > 0 && limit < datosTmp.Count)
             {
                 datosTmp.RemoveRange(limit, datosTmp.Count - limit);
             }

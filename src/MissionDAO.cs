@@ -94,7 +94,7 @@ namespace DAO
 		}
 
 		/// <summary>
-		/// pred null returns every row. isShuffle overrides comp. limit trims only when above 1;
+		/// pred null returns every row. isShuffle overrides comp. limit trims only when above 0;
 		/// limit 1 takes the first-match path only when there is no sort or shuffle.
 		/// </summary>
 		public List<Mission> FillData(Predicate<Mission> pred,Comparison<Mission> comp=null,
@@ -120,7 +120,7 @@ namespace DAO
 				list.Sort(comp);
 			}
 
-			if(limit > 1 && limit < list.Count) {
+			if(limit > 0 && limit < list.Count) {
 				list.RemoveRange(limit,list.Count-limit);
 			}
 			return list;

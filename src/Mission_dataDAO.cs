@@ -102,7 +102,7 @@ namespace DAO
 		/// <summary>
 		/// A null pred returns all rows. Shuffle takes precedence and comp is ignored when
 		/// isShuffle is true. Example: limit 3 on 10 matches keeps the first 3 after sorting. Any
-		/// limit of 1 or below does not trim the list.
+		/// limit of 0 or below does not trim the list.
 		/// </summary>
 		public List<Mission_data> FillData(Predicate<Mission_data> pred,Comparison<Mission_data> comp=null,
 		                                   int limit = -1,bool isShuffle= false)
@@ -129,7 +129,7 @@ namespace DAO
 				list.Sort(comp);
 			}
 
-			if(limit > 1 && limit < list.Count) {
+			if(limit > 0 && limit < list.Count) {
 				list.RemoveRange(limit,list.Count-limit);
 			}
 			return list;

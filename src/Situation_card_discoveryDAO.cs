@@ -85,8 +85,7 @@ namespace DAO
 		}
 
 		/// <summary>
-		/// Shuffle overrides comp; limits of 1 or less never truncate, apart from the single-result
-		/// Find shortcut.
+		/// Shuffle overrides comp; limits below 1 never truncate.
 		/// </summary>
 		public List<Situation_card_discovery> FillData(Predicate<Situation_card_discovery> pred, Comparison<Situation_card_discovery> comp = null, int limit = -1, bool isShuffle = false){
 			List<Situation_card_discovery> lData = new List<Situation_card_discovery> ();
@@ -108,7 +107,7 @@ namespace DAO
 			} else if (comp != null) {
 				lData.Sort (comp);
 			}
-			if (limit > 1 && limit < lData.Count) {
+			if (limit > 0 && limit < lData.Count) {
 				lData.RemoveRange (limit, lData.Count - limit);
 			}
 			return lData; 
