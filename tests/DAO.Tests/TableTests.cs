@@ -56,6 +56,14 @@ namespace DAO.Tests
             Assert.Equal(new[] { a, b }, view.OrderBy(o => o.Id));
             view.FillData(o => o.Id_card == 10);
             Assert.Equal(new[] { a }, view);
+
+            var step = new Narrativa_pasos();
+            step.Save();
+            var own = new Narrativa_pasosDAO();
+            own.save(new Narrativa_pasos());
+            own.DeleteData(null);
+            Assert.Empty(own.fill());
+            Assert.Same(step, DAOExcel.Narrativa_pasos.getByid(step.Id));
         }
 
         [Fact]
@@ -121,6 +129,9 @@ namespace DAO.Tests
                 DAOData row = Row(t, 1), other = Row(t, 500);
                 f.FieldType.GetMethod("save").Invoke(table, new object[] { other });
                 f.FieldType.GetMethod("save").Invoke(table, new object[] { row });
+                MethodInfo fillData = f.FieldType.GetMethod("FillData");
+                if (fillData != null)
+                    Assert.True(((IList)fillData.Invoke(table, new object[] { null, null, 1, true })).Count == 1, f.Name + ".FillData limit 1 shuffled");
                 foreach (MethodInfo m in f.FieldType.GetMethods().Where(m => m.Name.StartsWith("getBy") || m.Name.StartsWith("fillBy")))
                 {
                     string name = m.Name.Substring(m.Name.IndexOf("By") + 2);
