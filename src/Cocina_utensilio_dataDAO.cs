@@ -81,8 +81,8 @@ namespace DAO
         /// </summary>
         public Cocina_utensilio_data getByid(long _pk)
         {
-            Cocina_utensilio_data result = (Cocina_utensilio_data)null;
-            ((Dictionary<long, Cocina_utensilio_data>)this.datos).TryGetValue(_pk, out result);
+            Cocina_utensilio_data result = null;
+            this.datos.TryGetValue(_pk, out result);
             return result;
         }
 
@@ -93,7 +93,7 @@ namespace DAO
         public List<Cocina_utensilio_data> fill()
         {
             if (this.listaDatos == null)
-                this.listaDatos = ((IEnumerable<Cocina_utensilio_data>)this.datos.Values).ToList<Cocina_utensilio_data>();
+                this.listaDatos = this.datos.Values.ToList<Cocina_utensilio_data>();
             return this.listaDatos;
         }
 
@@ -105,7 +105,7 @@ namespace DAO
         {
             List<long> list = new List<long>();
             this.fill();
-            List<Cocina_utensilio_data> cocina_utensilio_dataList = (List<Cocina_utensilio_data>)null;
+            List<Cocina_utensilio_data> cocina_utensilio_dataList = null;
             cocina_utensilio_dataList = pred == null ? this.listaDatos : this.listaDatos.FindAll(pred);
             foreach (Cocina_utensilio_data cocina_utensilio_data in cocina_utensilio_dataList)
                 list.Add(cocina_utensilio_data.Id);
@@ -135,10 +135,10 @@ namespace DAO
                         cocina_utensilio_dataList.Add(cocina_utensilio_data);
                 }
                 else
-                    cocina_utensilio_dataList.AddRange((IEnumerable<Cocina_utensilio_data>)this.listaDatos.FindAll(pred));
+                    cocina_utensilio_dataList.AddRange(this.listaDatos.FindAll(pred));
             }
             else
-                cocina_utensilio_dataList.AddRange((IEnumerable<Cocina_utensilio_data>)this.fill());
+                cocina_utensilio_dataList.AddRange(this.fill());
             if (isShuffle)
                 Extensions.Shuffle<Cocina_utensilio_data>(cocina_utensilio_dataList);
             else if (comp != null)
@@ -160,7 +160,7 @@ namespace DAO
           Predicate<Cocina_utensilio_data> pred)
         {
             this.fill();
-            List<Cocina_utensilio_data> cocina_utensilio_dataList = (List<Cocina_utensilio_data>)null;
+            List<Cocina_utensilio_data> cocina_utensilio_dataList = null;
             cocina_utensilio_dataList = pred == null ? this.listaDatos : this.listaDatos.FindAll(pred);
             if (_updateFunc == null)
                 return;
@@ -176,7 +176,7 @@ namespace DAO
         public void DeleteData(Predicate<Cocina_utensilio_data> pred)
         {
             this.fill();
-            List<Cocina_utensilio_data> cocina_utensilio_dataList = (List<Cocina_utensilio_data>)null;
+            List<Cocina_utensilio_data> cocina_utensilio_dataList = null;
             cocina_utensilio_dataList = pred == null ? this.listaDatos : this.listaDatos.FindAll(pred);
             foreach (Cocina_utensilio_data cocina_utensilio_data in cocina_utensilio_dataList)
                 cocina_utensilio_data.Delete();
@@ -193,7 +193,7 @@ namespace DAO
                 if ((double)dato.Value.Traction == (double)_Traction)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByPrice(float _Price)
@@ -203,7 +203,7 @@ namespace DAO
                 if ((double)dato.Value.Price == (double)_Price)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace DAO
                 if (dato.Value.Name == _Name)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByImage(string _Image)
@@ -227,7 +227,7 @@ namespace DAO
                 if (dato.Value.Image == _Image)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByMin_level(long _Min_level)
@@ -237,7 +237,7 @@ namespace DAO
                 if (dato.Value.Min_level == _Min_level)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByMin_house(long _Min_house)
@@ -247,7 +247,7 @@ namespace DAO
                 if (dato.Value.Min_house == _Min_house)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByMin_cooking_desk(long _Min_cooking_desk)
@@ -257,7 +257,7 @@ namespace DAO
                 if (dato.Value.Min_cooking_desk == _Min_cooking_desk)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByReq_talent(long _Req_talent)
@@ -267,7 +267,7 @@ namespace DAO
                 if (dato.Value.Req_talent == _Req_talent)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getById_family(long _Id_family)
@@ -277,7 +277,7 @@ namespace DAO
                 if (dato.Value.Id_family == _Id_family)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByTipo_uso(long _Tipo_uso)
@@ -287,7 +287,7 @@ namespace DAO
                 if (dato.Value.Tipo_uso == _Tipo_uso)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getByPrevious_utensilio(long _Previous_utensilio)
@@ -297,7 +297,7 @@ namespace DAO
                 if (dato.Value.Previous_utensilio == _Previous_utensilio)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getBySize(long _Size)
@@ -307,7 +307,7 @@ namespace DAO
                 if (dato.Value.Size == _Size)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         public Cocina_utensilio_data getById_companyia(long _Id_companyia)
@@ -317,7 +317,7 @@ namespace DAO
                 if (dato.Value.Id_companyia == _Id_companyia)
                     return dato.Value;
             }
-            return (Cocina_utensilio_data)null;
+            return null;
         }
 
         /// <summary>
